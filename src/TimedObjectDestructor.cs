@@ -3,6 +3,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class TimedObjectDestructor : MonoBehaviour
 {
+    public float timeOut;
+    public bool detachChildren;
+
     public TimedObjectDestructor()
     {
         timeOut = 1.0f;

@@ -4,6 +4,12 @@ using System.Collections;
 [System.Serializable]
 public partial class VisibleBlock : MonoBehaviour
 {
+    public float liveTime;
+    public float delayTime;
+    public float starDelay;
+    public bool IsActive;
+    public GameObject box;
+
     public VisibleBlock()
     {
         liveTime = 2.0f;
