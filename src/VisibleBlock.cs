@@ -32,8 +32,8 @@ public partial class VisibleBlock : MonoBehaviour
 
     public virtual IEnumerator Live()
     {
-        // k never changes, so this repeats forever: liveTime visible, then delayTime hidden.
-        for (int k = 0; k < 10;)
+        // Repeats forever: liveTime visible, then delayTime hidden.
+        while (true)
         {
             yield return new WaitForSeconds(liveTime);
             box.SetActive(false);
